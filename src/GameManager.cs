@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class GameManager : MonoBehaviour
 {
+    // The ad prefab that the scene assigns.
+    public GameObject Inter;
+
     // Start is called before the first frame update
     void Start()
     {
